@@ -1,0 +1,159 @@
+using System;
+using System.IO.Ports;
+using System.Threading;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Serial_NCBM01
+{
+    internal sealed class Module1
+    {
+        private static int readDelay = 100;
+        private static int writeDelay = 3000;
+
+        public static void SerialeWrite(string sPort, string strToWrite, ref bool bEsito)
+        {
+            SerialPort serialPort = new SerialPort();
+
+            bool portExists = false;
+            string[] availablePorts = SerialPort.GetPortNames();
+
+            int upperBound = Microsoft.VisualBasic.Information.UBound(availablePorts, 1);
+            for (int i = 0; i <= upperBound; i++)
+            {
+                if (Operators.CompareString(availablePorts[i], sPort, false) == 0)
+                {
+                    portExists = true;
+                }
+            }
+
+            if (portExists)
+            {
+                bEsito = true;
+
+                string fixedToWrite = strToWrite;
+                int strLength = Strings.Len(fixedToWrite);
+
+                if (strLength == 18 &&
+                    Operators.CompareString(Strings.Mid(fixedToWrite, 1, 1), "|", false) == 0 &&
+                    Operators.CompareString(Strings.Mid(fixedToWrite, Strings.Len(fixedToWrite), 1), "*", false) == 0)
+                {
+                    serialPort.PortName = sPort;
+                    serialPort.Open();
+
+                    if (serialPort.IsOpen)
+                    {
+                        serialPort.Write(fixedToWrite);
+                        bEsito = false;
+                    }
+
+                    serialPort.Close();
+                }
+            }
+            else
+            {
+                Interaction.MsgBox("Selected serial port currently not available", MsgBoxStyle.OkOnly, null);
+                bEsito = true;
+            }
+
+            Thread.Sleep(writeDelay);
+        }
+
+        public static void SerialeRead(string sPort, ref string[] arrayRead, ref bool bEsito)
+        {
+            string strToWrite;
+
+            // Clear the array
+            int upperBound = Microsoft.VisualBasic.Information.UBound(arrayRead, 1);
+            for (int i = 0; i <= upperBound; i++)
+            {
+                arrayRead[i] = "";
+            }
+
+            bool portExists = false;
+            string[] availablePorts = SerialPort.GetPortNames();
+
+            int portsUpperBound = Microsoft.VisualBasic.Information.UBound(availablePorts, 1);
+            for (int j = 0; j <= portsUpperBound; j++)
+            {
+                if (Operators.CompareString(availablePorts[j], sPort, false) == 0)
+                {
+                    portExists = true;
+                }
+            }
+
+            if (portExists)
+            {
+                bEsito = false;
+                SerialPort serialPort = new SerialPort();
+                int messageNzRead = 0;
+
+                try
+                {
+                    serialPort.PortName = sPort;
+                    serialPort.ReadTimeout = 1000;
+
+                    if (!serialPort.IsOpen)
+                    {
+                        serialPort.Open();
+                        strToWrite = "|SND~00000000CCCC*";
+
+                        if (serialPort.IsOpen)
+                        {
+                            serialPort.Write(strToWrite);
+
+                            string sEOM = "";
+                            messageNzRead = -1;
+
+                            do
+                            {
+                                messageNzRead++;
+                                arrayRead[messageNzRead] = serialPort.ReadLine();
+
+                                if (Strings.Len(arrayRead[messageNzRead]) > 4)
+                                {
+                                    sEOM = Strings.Mid(arrayRead[messageNzRead], 2, 3);
+                                }
+                            }
+                            while (!(Operators.CompareString(sEOM, "EOM", false) == 0 | messageNzRead == Microsoft.VisualBasic.Information.UBound(arrayRead, 1)));
+
+                            bEsito = false;
+                        }
+
+                        serialPort.Close();
+
+                        // ReDim Preserve arrayRead(messageNzRead)
+                        arrayRead = (string[])Utils.CopyArray(arrayRead, new string[messageNzRead + 1]);
+                    }
+                }
+                catch (ObjectDisposedException)
+                {
+                    arrayRead[messageNzRead] = "Error!!!";
+                    arrayRead[messageNzRead + 1] = "Reading from port " + sPort;
+                    bEsito = true;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    arrayRead[messageNzRead] = "Error!!!";
+                    arrayRead[messageNzRead + 1] = "Reading from port " + sPort;
+                    bEsito = true;
+                }
+                catch (TimeoutException)
+                {
+                    bEsito = false;
+                    serialPort.Close();
+
+                    // ReDim Preserve arrayRead(messageNzRead - 1)
+                    arrayRead = (string[])Utils.CopyArray(arrayRead, new string[messageNzRead - 1 + 1]);
+                }
+            }
+            else
+            {
+                Interaction.MsgBox("Selected serial port currently not available", MsgBoxStyle.OkOnly, null);
+                bEsito = true;
+            }
+
+            Thread.Sleep(readDelay);
+        }
+    }
+}
