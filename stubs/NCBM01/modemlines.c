@@ -1,0 +1,28 @@
+/* Modem-lines shim for the NCBM01 board stand-in: a pseudo-terminal has no modem-control lines, and
+ * Mono's SerialPort.Open() fails on one when it sets DTR/RTS. Loaded with LD_PRELOAD, this answers
+ * TIOCMGET (as 0), TIOCMSET, TIOCMBIS and TIOCMBIC with success where the device says ENOTTY,
+ * and passes every other call through. */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+	static int (*real_ioctl)(int, unsigned long, void *);
+	va_list args;
+	va_start(args, request);
+	void *arg = va_arg(args, void *);
+	va_end(args);
+	if (!real_ioctl)
+		real_ioctl = (int (*)(int, unsigned long, void *))dlsym(RTLD_NEXT, "ioctl");
+	int result = real_ioctl(fd, request, arg);
+	if (result == -1 && errno == ENOTTY
+		&& (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC)) {
+		if (request == TIOCMGET)
+			*(int *)arg = 0;
+		return 0;
+	}
+	return result;
+}
