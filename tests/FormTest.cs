@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -31,43 +32,49 @@ namespace Serial_NCBM01.Tests
             Board.Dispose();
         }
 
-        // Runs the action while a timer answers the modal dialog it opens, as a user would;
-        // returns the text that the dialog showed (null when none opened).
-        protected static string WithDialog(Action action, Action<Form> answer)
+        // Runs the action while a timer answers, as a user would, each modal dialog it opens in turn;
+        // returns the texts that the dialogs showed.
+        protected static string[] WithDialogs(Action action, params Action<Form>[] answers)
         {
-            string shown = null;
+            var shown = new List<string>();
+            var answered = new List<Form>();
             var timer = new Timer { Interval = 300 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is Form1));
-                if (dialog != null)
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is Form1) && !answered.Contains(f));
+                if (dialog != null && answered.Count < answers.Length)
                 {
-                    timer.Stop();
-                    shown = (string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog) ?? dialog.Text;
-                    answer(dialog);
+                    answered.Add(dialog);
+                    shown.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog) ?? dialog.Text);
+                    answers[answered.Count - 1](dialog);
                 }
             };
             timer.Start();
             action();
             timer.Stop();
-            return shown;
+            return shown.ToArray();
         }
 
-        protected static string Answer(DialogResult result, Button button)
+        protected static Action<Form> Reply(DialogResult result)
         {
-            return WithDialog(button.PerformClick, dialog => dialog.DialogResult = result);
+            return dialog => dialog.DialogResult = result;
         }
 
-        protected static void ChooseFile(string path, Button button)
+        protected static Action<Form> FileName(string path)
         {
-            WithDialog(button.PerformClick, dialog =>
+            return dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)dialog.AcceptButton).PerformClick();
-            });
+            };
         }
 
-        protected string LastWritten => (string)Form.ListBox3.Items[Form.ListBox3.Items.Count - 1];
+        // The command that a button sent, and the board's line for it on the Read that followed.
+        protected void AssertSentAndReadBack(string command)
+        {
+            Assert.Contains(command, Form.ListBox3.Items.Cast<string>());
+            Assert.Contains(command.Replace('~', ':') + "\r", Form.ListBox1.Items.Cast<string>());
+        }
 
         protected void EnterAdministratorMode()
         {
