@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Windows.Forms;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,6 +59,87 @@ namespace Serial_NCBM01.Tests
             Assert.True(Form.radPOL1.Checked);
             Assert.False(Form.chkTST.Checked);
             Assert.Equal(new[] { "No error" }, Form.ListBox2.Items.Cast<string>());
+        }
+
+        [Fact]
+        public void ReadListsTheAlarmsOfBothErrorWords()
+        {
+            EnterAdministratorMode();
+            foreach (string alarm in new[] { "|ERR~00000001CCCC*", "|ER2~00000111CCCC*" })
+            {
+                Form.TextBox1.Text = alarm;
+                Form.Button2.PerformClick();
+            }
+            Form.Button1.PerformClick();
+            Assert.Equal(new[] { "ERROR!", "Hydraulic lift, Valve V1", "Hardware error", "RTCC error", "Voltage battery error" }, Form.ListBox2.Items.Cast<string>());
+        }
+
+        // A link to /dev/ptmx opens a pseudo-terminal that nobody answers on: a board that is not there.
+        private static void WithSilentPort(Action action)
+        {
+            Process.Start("ln", "-sfn /dev/ptmx " + SilentPort).WaitForExit();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                File.Delete(SilentPort);
+            }
+        }
+
+        private const string SilentPort = "/dev/ttyUSB7";
+
+        [Fact]
+        public void ReadWithNoAnswerReportsWriteSendCommandError()
+        {
+            WithSilentPort(() =>
+            {
+                Form.btnSerial.PerformClick();
+                Form.ComboBox1.SelectedItem = SilentPort;
+                Assert.Equal(new[] { "Write Send command error!" }, WithDialogs(Form.Button1.PerformClick, Reply(DialogResult.OK)));
+                Assert.Empty(Form.ListBox1.Items);
+            });
+        }
+
+        [Fact]
+        public void SerialeReadStopsAtEomAtATimeOutAndAtAFullArray()
+        {
+            bool error = true;
+            string[] lines = new string[20];
+            Module1.SerialeRead(Port, ref lines, ref error);
+            Assert.False(error);
+            Assert.Equal(18, lines.Length);
+            Assert.Equal("|EOM:00000000CCCC*\r", lines[17]);
+
+            WithSilentPort(() =>
+            {
+                lines = new string[20];
+                Module1.SerialeRead(SilentPort, ref lines, ref error);
+                Assert.False(error);
+                Assert.Empty(lines);
+            });
+
+            lines = new string[5];
+            Module1.SerialeRead(Port, ref lines, ref error);
+            Assert.Equal(5, lines.Length);
+            Assert.Equal("|DAT:", lines[0].Substring(0, 5));
+        }
+
+        [Fact]
+        public void WriteAndReadReportAPortNotAvailable()
+        {
+            bool error = false;
+            string[] lines = new string[20];
+            string[] shown = WithDialogs(() =>
+            {
+                Module1.SerialeWrite("/dev/ttyUSB6", "|LED~00000001CCCC*", ref error);
+                Assert.True(error);
+                error = false;
+                Module1.SerialeRead("/dev/ttyUSB6", ref lines, ref error);
+                Assert.True(error);
+            }, Reply(DialogResult.OK), Reply(DialogResult.OK));
+            Assert.Equal(new[] { "Selected serial port currently not available", "Selected serial port currently not available" }, shown);
         }
     }
 }
