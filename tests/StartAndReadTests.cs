@@ -4,7 +4,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Serial_NCBM01.Tests
