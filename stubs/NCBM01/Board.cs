@@ -63,9 +63,7 @@ namespace NCBM01
 
         public static void Main(string[] args)
         {
-            string link = args.Length > 0 ? args[0] : "/dev/ttyUSB0";
-            new Board(link);
-            Console.WriteLine("NCBM01 stand-in on " + link);
+            new Board(args.Length > 0 ? args[0] : "/dev/ttyUSB0");
             Thread.Sleep(Timeout.Infinite);
         }
 
