@@ -9,6 +9,13 @@ namespace Serial_NCBM01.Tests
         [Fact]
         public void EachTypeWithAnOptionSetsTheBoardAndTheGroupsShown()
         {
+            Form.radTypIdraulic.Checked = true;
+            Form.radTypOpt1.Checked = true;
+            Form.numRTEmin.Value = 1;
+            Form.numRTEsec.Value = 30;
+            Form.btnRTE.PerformClick();
+            AssertSentAndReadBack("|RTE~00011E00CCCC*");
+
             Form.radTypElectric.Checked = true;
             Form.radTypOpt6.Checked = true;
             Form.btnTYP.PerformClick();
@@ -16,6 +23,9 @@ namespace Serial_NCBM01.Tests
             Assert.True(Form.radTypElectric.Checked && Form.radTypOpt6.Checked);
             Assert.True(Form.grpPOL.Visible && Form.radTypOpt8.Visible);
             Assert.False(Form.grpVVS.Visible || Form.grpTTE.Visible || Form.numRTEmin.Enabled);
+            Assert.Equal(0m, Form.numRTEmin.Value);
+            Assert.Equal(5m, Form.numRTEsec.Value);
+            Assert.Contains("|RTE:00000500CCCC*\r", Form.ListBox1.Items.Cast<string>());
 
             Form.radTypLimitator.Checked = true;
             Form.radTypOpt2.Checked = true;

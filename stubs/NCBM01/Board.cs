@@ -1,7 +1,9 @@
 // Stand-in for the NCBM01 board (a device, not rebuilt here): a pseudo-terminal linked as a serial port
 // (/dev/ttyUSB0 or the path given as first argument). It stores the 8 data characters of every
 // |XXX~dddddddd....* frame under its code and answers |SND~00000000CCCC* with all it holds.
-// It reports what was last written: no ticking clock, no checks. Run it with mono, as root.
+// It reports what was last written: no ticking clock, no other checks. Like the board, it keeps the test
+// duration (RTE) within the lift type's range: 0 minutes and at most 5 seconds for any but a hydraulic TYP.
+// Run it with mono, as root.
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -118,6 +120,13 @@ namespace NCBM01
             if (stored != null)
             {
                 stored[1] = frame.Substring(5, 8);
+                string type = Array.Find(fields, f => f[0] == "TYP")[1];
+                string[] duration = Array.Find(fields, f => f[0] == "RTE");
+                if (!(type.StartsWith("00") && type.EndsWith("000")))
+                {
+                    int seconds = Math.Min(Convert.ToInt32(duration[1].Substring(4, 2), 16), 5);
+                    duration[1] = duration[1].Substring(0, 3) + "0" + seconds.ToString("X2") + duration[1].Substring(6);
+                }
             }
         }
 
