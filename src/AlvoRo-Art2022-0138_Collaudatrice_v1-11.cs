@@ -1307,7 +1307,7 @@ public class Form1 : Form
 				}
 				else
 				{
-					array[2] = "|TYP~00000000CCCC*";
+					array[2] = ((!radTypOpt3.Checked) ? ((!radTypOpt4.Checked) ? "|TYP~00000000CCCC*" : "|TYP~00001000CCCC*") : "|TYP~00010000CCCC*");
 				}
 			}
 			else if (radTypElectric.Checked)

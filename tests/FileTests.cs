@@ -40,6 +40,14 @@ namespace Serial_NCBM01.Tests
             AssertSentAndReadBack("|VVS~00000021CCCC*");
             Assert.Equal("300", Form.numRIT.Text);
             Assert.Equal("200", Form.numRIC.Text);
+
+            // Hydraulic with Bucher I-Valve or with monitoring saves the type that its Set sends.
+            Form.radTypOpt3.Checked = true;
+            WithDialogs(Form.btnSave.PerformClick, FileName(file), Reply(DialogResult.Yes));
+            Assert.Equal("|TYP~00010000CCCC*", File.ReadAllLines(file)[2]);
+            Form.radTypOpt4.Checked = true;
+            WithDialogs(Form.btnSave.PerformClick, FileName(file), Reply(DialogResult.Yes));
+            Assert.Equal("|TYP~00001000CCCC*", File.ReadAllLines(file)[2]);
         }
 
         [Fact]
