@@ -403,9 +403,9 @@ public class Form1 : Form
 				string text = Strings.Mid(Arr[0], 10, 2) + "/" + Strings.Mid(Arr[0], 8, 2) + "/" + Strings.Mid(Arr[0], 6, 2);
 				try
 				{
-					DateTimePicker1.Value = Conversions.ToDate(text);
+					DateTimePicker1.Value = DateTime.ParseExact(text, "dd/MM/yy", global::System.Globalization.CultureInfo.InvariantCulture);
 				}
-				catch (InvalidCastException ex)
+				catch (FormatException ex)
 				{
 					ProjectData.SetProjectError(ex);
 					DateTimePicker1.Value = Conversions.ToDate("01/01/1900");
@@ -818,7 +818,7 @@ public class Form1 : Form
 	private void BtnSetDate_Click(object sender, EventArgs e)
 	{
 		global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-		string text = Conversions.ToString(DateTimePicker1.Value);
+		string text = DateTimePicker1.Value.ToString("dd/MM/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
 		bool RigaErrore = false;
 		checked
 		{
@@ -1460,7 +1460,7 @@ public class Form1 : Form
 	{
 		DateTimePicker1.Value = DateAndTime.Today;
 		global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-		string text = Conversions.ToString(DateTimePicker1.Value);
+		string text = DateTimePicker1.Value.ToString("dd/MM/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
 		bool RigaErrore = false;
 		checked
 		{

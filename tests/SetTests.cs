@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using Xunit;
 
 namespace Serial_NCBM01.Tests
@@ -15,6 +17,20 @@ namespace Serial_NCBM01.Tests
             Form.btnToday.PerformClick();
             AssertSentAndReadBack("|DAT~" + DateTime.Today.ToString("yyMMdd") + "00CCCC*");
             Assert.Equal(DateTime.Today, Form.DateTimePicker1.Value);
+            // A machine with another date layout sends and reads back the same day, month and year.
+            CultureInfo italian = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                Form.DateTimePicker1.Value = new DateTime(2027, 3, 14);
+                Form.btnSetDate.PerformClick();
+                AssertSentAndReadBack("|DAT~27031400CCCC*");
+                Assert.Equal(new DateTime(2027, 3, 14), Form.DateTimePicker1.Value);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = italian;
+            }
         }
 
         [Fact]

@@ -38,11 +38,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return Value.ToString(CultureInfo.CurrentCulture);
         }
 
-        public static string ToString(DateTime Value)
-        {
-            return Value.ToString(Value.TimeOfDay.Ticks == 0 ? "d" : "G", CultureInfo.CurrentCulture);
-        }
-
         public static string ToString(object Value)
         {
             return Value?.ToString();
