@@ -146,6 +146,10 @@ namespace Serial_NCBM01
                     // ReDim Preserve arrayRead(messageNzRead - 1)
                     arrayRead = (string[])Utils.CopyArray(arrayRead, new string[messageNzRead - 1 + 1]);
                 }
+                finally
+                {
+                    serialPort.Close();
+                }
             }
             else
             {
