@@ -962,7 +962,7 @@ public class Form1 : Form
 		}
 	}
 
-	private void Button3_Click_1(object sender, EventArgs e)
+	private void BtnLED_Click(object sender, EventArgs e)
 	{
 		global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 		string text;
@@ -1559,7 +1559,7 @@ public class Form1 : Form
 		}
 	}
 
-	private void Button3_Click(object sender, EventArgs e)
+	private void BtnAdmin_Click(object sender, EventArgs e)
 	{
 		if (Operators.CompareString(txtPassword.Text, "ADMIN_PASSWORD_PLACEHOLDER", TextCompare: false) == 0)
 		{
@@ -3073,7 +3073,7 @@ public class Form1 : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler handler = Button3_Click_1;
+			EventHandler handler = BtnLED_Click;
 			if (_btnLED != null)
 			{
 				_btnLED.Click -= handler;
@@ -3811,7 +3811,7 @@ public class Form1 : Form
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set
 		{
-			EventHandler handler = Button3_Click;
+			EventHandler handler = BtnAdmin_Click;
 			if (_btnAdmin != null)
 			{
 				_btnAdmin.Click -= handler;
