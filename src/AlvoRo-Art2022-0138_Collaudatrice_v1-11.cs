@@ -373,17 +373,16 @@ public class Form1 : Form
 		{
 			ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
 			Module1.SerialeRead(selPort, ref Arr, ref RigaErrore);
-			int num = 8;
-			int num2 = 200;
-			int num3 = 0;
-			while ((num3 < num) & (Information.UBound(Arr, 1) == -1))
+			int maxRetries = 8;
+			int retry = 0;
+			while ((retry < maxRetries) & (Information.UBound(Arr, 1) == -1))
 			{
-				Thread.Sleep(num2);
+				Thread.Sleep(DelayLettura);
 				Arr = new string[checked(DimReadArray - 1 + 1)];
 				Module1.SerialeRead(selPort, ref Arr, ref RigaErrore);
-				num3++;
+				retry++;
 			}
-			if ((num3 == num) & (Information.UBound(Arr, 1) == -1))
+			if ((retry == maxRetries) & (Information.UBound(Arr, 1) == -1))
 			{
 				RigaErrore = true;
 			}
@@ -808,7 +807,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -831,7 +830,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -854,7 +853,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -889,7 +888,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -924,7 +923,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -955,7 +954,7 @@ public class Form1 : Form
 			Module1.SerialeWrite(selPort, text, ref RigaErrore);
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -990,7 +989,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1145,7 +1144,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1191,7 +1190,7 @@ public class Form1 : Form
 				}
 				if (!RigaErrore)
 				{
-					Thread.Sleep(200);
+					Thread.Sleep(DelayLettura);
 					Operazione_Read();
 				}
 				global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1223,7 +1222,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1473,7 +1472,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1516,7 +1515,7 @@ public class Form1 : Form
 			Module1.SerialeWrite(selPort, text, ref RigaErrore);
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1540,7 +1539,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1625,7 +1624,7 @@ public class Form1 : Form
 		Module1.SerialeWrite(selPort, text, ref RigaErrore);
 		if (!RigaErrore)
 		{
-			Thread.Sleep(200);
+			Thread.Sleep(DelayLettura);
 			Operazione_Read();
 		}
 		global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1683,7 +1682,7 @@ public class Form1 : Form
 			Module1.SerialeWrite(selPort, text3, ref RigaErrore);
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 		}
@@ -1718,7 +1717,7 @@ public class Form1 : Form
 			}
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1778,7 +1777,7 @@ public class Form1 : Form
 			Module1.SerialeWrite(selPort, text, ref RigaErrore);
 			if (!RigaErrore)
 			{
-				Thread.Sleep(200);
+				Thread.Sleep(DelayLettura);
 				Operazione_Read();
 			}
 			global::System.Windows.Forms.Cursor.Current = Cursors.Default;
