@@ -337,29 +337,20 @@ public class Form1 : Form
 		Text = Text + " (v" + text + ")";
 		checked
 		{
-			int num = portNames.Length - 1;
-			for (int i = 0; i <= num; i++)
+			for (int i = 0; i < portNames.Length; i++)
 			{
 				ComboBox1.Items.Add(portNames[i]);
 			}
 			selPort = "";
 			ComboBox1.SelectedIndex = portNames.Length - 1;
-			RadioButton radioButton = radTypOpt1;
-			RadioButton radioButton2 = radTypOpt2;
-			RadioButton radioButton3 = radTypOpt3;
-			RadioButton radioButton4 = radTypOpt4;
-			RadioButton radioButton5 = radTypOpt5;
-			RadioButton radioButton6 = radTypOpt6;
-			RadioButton radioButton7 = radTypOpt7;
-			RadioButton radioButton8 = radTypOpt8;
-			bool flag3 = (radTypOpt8.Visible = false);
-			bool flag5 = (radioButton7.Visible = flag3);
-			bool flag7 = (radioButton6.Visible = flag5);
-			bool flag9 = (radioButton5.Visible = flag7);
-			bool flag11 = (radioButton4.Visible = flag9);
-			bool flag13 = (radioButton3.Visible = flag11);
-			bool flag15 = (radioButton2.Visible = flag13);
-			radioButton.Visible = flag15;
+			radTypOpt1.Visible = false;
+			radTypOpt2.Visible = false;
+			radTypOpt3.Visible = false;
+			radTypOpt4.Visible = false;
+			radTypOpt5.Visible = false;
+			radTypOpt6.Visible = false;
+			radTypOpt7.Visible = false;
+			radTypOpt8.Visible = false;
 			DateTimePicker1.Value = Conversions.ToDate("01/01/1900");
 		}
 	}
@@ -367,7 +358,7 @@ public class Form1 : Form
 	private void Operazione_Read()
 	{
 		bool RigaErrore = false;
-		string[] Arr = new string[checked(DimReadArray - 1 + 1)];
+		string[] Arr = new string[DimReadArray];
 		ListBox3.Items.Add("|SND~00000000CCCC*");
 		checked
 		{
@@ -378,7 +369,7 @@ public class Form1 : Form
 			while ((retry < maxRetries) & (Information.UBound(Arr, 1) == -1))
 			{
 				Thread.Sleep(DelayLettura);
-				Arr = new string[checked(DimReadArray - 1 + 1)];
+				Arr = new string[DimReadArray];
 				Module1.SerialeRead(selPort, ref Arr, ref RigaErrore);
 				retry++;
 			}
@@ -387,8 +378,7 @@ public class Form1 : Form
 				RigaErrore = true;
 			}
 			ListBox1.Items.Clear();
-			int num4 = Information.UBound(Arr, 1);
-			for (int i = 0; i <= num4; i++)
+			for (int i = 0; i <= Information.UBound(Arr, 1); i++)
 			{
 				ListBox1.Items.Add(Arr[i]);
 			}
@@ -702,13 +692,11 @@ public class Form1 : Form
 		DataPr.SWV = "";
 		checked
 		{
-			int num = Information.UBound(DataBuff, 1);
-			for (int i = 0; i <= num; i++)
+			for (int i = 0; i <= Information.UBound(DataBuff, 1); i++)
 			{
 				if ((Strings.Len(DataBuff[i]) == 19) && (Strings.Mid(DataBuff[i], 1, 1) == "|") && (Strings.Mid(DataBuff[i], 5, 1) == ":") && (Strings.Mid(DataBuff[i], 18, 1) == "*"))
 				{
-					string text = Strings.Mid(DataBuff[i], 2, 3);
-					switch (text)
+					switch (Strings.Mid(DataBuff[i], 2, 3))
 					{
 					case "DAT":
 						DataPr.DAT = Strings.Mid(DataBuff[i], 6, 8);
@@ -1040,21 +1028,14 @@ public class Form1 : Form
 	{
 		if (radTypElectric.Checked)
 		{
-			RadioButton radioButton = radTypOpt1;
-			RadioButton radioButton2 = radTypOpt2;
-			RadioButton radioButton3 = radTypOpt3;
-			RadioButton radioButton4 = radTypOpt4;
-			RadioButton radioButton5 = radTypOpt5;
-			RadioButton radioButton6 = radTypOpt6;
-			RadioButton radioButton7 = radTypOpt7;
-			bool flag3 = (radTypOpt8.Visible = true);
-			bool flag5 = (radioButton7.Visible = flag3);
-			bool flag7 = (radioButton6.Visible = flag5);
-			bool flag9 = (radioButton5.Visible = flag7);
-			bool flag11 = (radioButton4.Visible = flag9);
-			bool flag13 = (radioButton3.Visible = flag11);
-			bool flag15 = (radioButton2.Visible = flag13);
-			radioButton.Visible = flag15;
+			radTypOpt1.Visible = true;
+			radTypOpt2.Visible = true;
+			radTypOpt3.Visible = true;
+			radTypOpt4.Visible = true;
+			radTypOpt5.Visible = true;
+			radTypOpt6.Visible = true;
+			radTypOpt7.Visible = true;
+			radTypOpt8.Visible = true;
 			radTypOpt1.Text = "1 NC contact";
 			radTypOpt2.Text = "2 NC contact";
 			radTypOpt3.Text = "3 NC contact";
@@ -1111,7 +1092,7 @@ public class Form1 : Form
 	{
 		global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 		bool RigaErrore = false;
-		int ErrPresent = default(int);
+		int ErrPresent = 0;
 		Op_CheckAlarm(ref ErrPresent);
 		checked
 		{
@@ -1246,7 +1227,7 @@ public class Form1 : Form
 			StreamReader streamReader = global::Serial_NCBM01.My.MyProject.Computer.FileSystem.OpenTextFileReader(text);
 			while (!streamReader.EndOfStream)
 			{
-				string text4 = streamReader.ReadLine().ToString();
+				string text4 = streamReader.ReadLine();
 				if ((Strings.Len(text4) == 18) && (Operators.CompareString(Strings.Mid(text4, 1, 1), "|", TextCompare: false) == 0) & (Operators.CompareString(Strings.Mid(text4, 5, 1), "~", TextCompare: false) == 0) & (Operators.CompareString(Strings.Mid(text4, 18, 1), "*", TextCompare: false) == 0))
 				{
 					checked
@@ -1260,10 +1241,9 @@ public class Form1 : Form
 			streamReader.Close();
 			if (num != -1)
 			{
-				int num2 = num;
 				checked
 				{
-					for (int i = 0; i <= num2; i++)
+					for (int i = 0; i <= num; i++)
 					{
 						ListBox3.Items.Add(array[i]);
 						ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
@@ -1292,8 +1272,7 @@ public class Form1 : Form
 			string text3;
 			string text;
 			int num;
-			int num7 = DimReadArray;
-			for (int k = 0; k <= num7; k++)
+			for (int k = 0; k <= DimReadArray; k++)
 			{
 				array[k] = "";
 			}
@@ -1342,8 +1321,7 @@ public class Form1 : Form
 			if (num == 1)
 			{
 				text3 = Conversion.Hex((int)Math.Round(Conversion.Val(numRIT.Value)));
-				int num2 = Strings.Len(text3);
-				switch (num2)
+				switch (Strings.Len(text3))
 				{
 				case 1:
 					text3 = "00" + text3;
@@ -1361,8 +1339,7 @@ public class Form1 : Form
 			{
 				text = numRTEmin.Value.ToString();
 				text3 = Conversion.Hex(numRTEsec.Value);
-				int num3 = Strings.Len(text3);
-				switch (num3)
+				switch (Strings.Len(text3))
 				{
 				case 2:
 					break;
@@ -1383,8 +1360,7 @@ public class Form1 : Form
 			if (num == 1)
 			{
 				text3 = Conversion.Hex((int)Math.Round(Conversion.Val(numRIC.Value)));
-				int num4 = Strings.Len(text3);
-				switch (num4)
+				switch (Strings.Len(text3))
 				{
 				case 1:
 					text3 = "00" + text3;
@@ -1425,8 +1401,7 @@ public class Form1 : Form
 				array[10] = "|APS~" + text + "00" + text3 + "CCCC*";
 			}
 			ListBox1.Items.Clear();
-			int num5 = DimReadArray;
-			for (int i = 0; i <= num5; i++)
+			for (int i = 0; i <= DimReadArray; i++)
 			{
 				ListBox1.Items.Add(array[i]);
 			}
@@ -1443,8 +1418,7 @@ public class Form1 : Form
 				{
 					global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 					StreamWriter streamWriter = global::Serial_NCBM01.My.MyProject.Computer.FileSystem.OpenTextFileWriter(fileName, append: false);
-					int num6 = DimReadArray;
-					for (int j = 0; j <= num6; j++)
+					for (int j = 0; j <= DimReadArray; j++)
 					{
 						streamWriter.WriteLine(array[j]);
 					}
@@ -1593,8 +1567,7 @@ public class Form1 : Form
 		ComboBox1.Items.Clear();
 		checked
 		{
-			int num = portNames.Length - 1;
-			for (int i = 0; i <= num; i++)
+			for (int i = 0; i < portNames.Length; i++)
 			{
 				ComboBox1.Items.Add(portNames[i]);
 			}
@@ -1673,10 +1646,9 @@ public class Form1 : Form
 				}
 			}
 		}
-		string text3;
 		checked
 		{
-			text3 = "|APS~" + text + "00" + text4 + "CCCC*";
+			string text3 = "|APS~" + text + "00" + text4 + "CCCC*";
 			ListBox3.Items.Add(text3);
 			ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
 			Module1.SerialeWrite(selPort, text3, ref RigaErrore);
@@ -1728,7 +1700,7 @@ public class Form1 : Form
 	{
 		checked
 		{
-			string[] array = new string[DimReadArray - 1 + 1];
+			string[] array = new string[DimReadArray];
 			ListBox3.Items.Add("|SND~00000000CCCC*");
 			ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
 			bool RigaErrore = false;

@@ -18,8 +18,7 @@ namespace Serial_NCBM01
             bool portExists = false;
             string[] availablePorts = SerialPort.GetPortNames();
 
-            int upperBound = Microsoft.VisualBasic.Information.UBound(availablePorts, 1);
-            for (int i = 0; i <= upperBound; i++)
+            for (int i = 0; i <= Microsoft.VisualBasic.Information.UBound(availablePorts, 1); i++)
             {
                 if (Operators.CompareString(availablePorts[i], sPort, false) == 0)
                 {
@@ -31,19 +30,16 @@ namespace Serial_NCBM01
             {
                 bEsito = true;
 
-                string fixedToWrite = strToWrite;
-                int strLength = Strings.Len(fixedToWrite);
-
-                if (strLength == 18 &&
-                    Operators.CompareString(Strings.Mid(fixedToWrite, 1, 1), "|", false) == 0 &&
-                    Operators.CompareString(Strings.Mid(fixedToWrite, Strings.Len(fixedToWrite), 1), "*", false) == 0)
+                if (Strings.Len(strToWrite) == 18 &&
+                    Operators.CompareString(Strings.Mid(strToWrite, 1, 1), "|", false) == 0 &&
+                    Operators.CompareString(Strings.Mid(strToWrite, Strings.Len(strToWrite), 1), "*", false) == 0)
                 {
                     serialPort.PortName = sPort;
                     serialPort.Open();
 
                     if (serialPort.IsOpen)
                     {
-                        serialPort.Write(fixedToWrite);
+                        serialPort.Write(strToWrite);
                         bEsito = false;
                     }
 
@@ -64,8 +60,7 @@ namespace Serial_NCBM01
             string strToWrite;
 
             // Clear the array
-            int upperBound = Microsoft.VisualBasic.Information.UBound(arrayRead, 1);
-            for (int i = 0; i <= upperBound; i++)
+            for (int i = 0; i <= Microsoft.VisualBasic.Information.UBound(arrayRead, 1); i++)
             {
                 arrayRead[i] = "";
             }
@@ -73,8 +68,7 @@ namespace Serial_NCBM01
             bool portExists = false;
             string[] availablePorts = SerialPort.GetPortNames();
 
-            int portsUpperBound = Microsoft.VisualBasic.Information.UBound(availablePorts, 1);
-            for (int j = 0; j <= portsUpperBound; j++)
+            for (int j = 0; j <= Microsoft.VisualBasic.Information.UBound(availablePorts, 1); j++)
             {
                 if (Operators.CompareString(availablePorts[j], sPort, false) == 0)
                 {
