@@ -438,8 +438,8 @@ public class Form1 : Form
 				{
 					radVVS2.Checked = true;
 				}
-				int num5 = Convert.ToInt32(Strings.Mid(Arr[5], 11, 3), 16);
-				numRIT.Text = num5.ToString();
+				int milliseconds = Convert.ToInt32(Strings.Mid(Arr[5], 11, 3), 16);
+				numRIT.Text = milliseconds.ToString();
 				if (Strings.Mid(Arr[6], 13, 1) == "0")
 				{
 					radLED1.Checked = true;
@@ -513,13 +513,13 @@ public class Form1 : Form
 				}
 				numRTEmin.Value = new decimal(Convert.ToInt32(Strings.Mid(Arr[9], 9, 1), 16));
 				numRTEsec.Value = new decimal(Convert.ToInt32(Strings.Mid(Arr[9], 10, 2), 16));
-				string text2 = Strings.Mid(Arr[7], 6, 8);
-				int num6 = Convert.ToInt32(Strings.Mid(Arr[10], 11, 3), 16);
+				string liftError = Strings.Mid(Arr[7], 6, 8);
+				int offset = Convert.ToInt32(Strings.Mid(Arr[10], 11, 3), 16);
 				if (Strings.Mid(Arr[10], 10, 1) == "1")
 				{
-					num6 *= -1;
+					offset *= -1;
 				}
-				numTOS.Text = num6.ToString();
+				numTOS.Text = offset.ToString();
 				if (Information.UBound(Arr, 1) > 10)
 				{
 					if (string.IsNullOrEmpty(Arr[11]))
@@ -537,8 +537,8 @@ public class Form1 : Form
 				}
 				if (Information.UBound(Arr, 1) > 11)
 				{
-					num5 = Convert.ToInt32(Strings.Mid(Arr[12], 11, 3), 16);
-					numRIC.Text = num5.ToString();
+					milliseconds = Convert.ToInt32(Strings.Mid(Arr[12], 11, 3), 16);
+					numRIC.Text = milliseconds.ToString();
 				}
 				if (Information.UBound(Arr, 1) > 12)
 				{
@@ -565,8 +565,8 @@ public class Form1 : Form
 					else
 					{
 						chkAPStime.Checked = false;
-						num5 = Convert.ToInt32(Strings.Mid(Arr[13], 11, 3), 16);
-						numAPS.Text = num5.ToString();
+						milliseconds = Convert.ToInt32(Strings.Mid(Arr[13], 11, 3), 16);
+						numAPS.Text = milliseconds.ToString();
 					}
 				}
 				if (Information.UBound(Arr, 1) > 13)
@@ -591,19 +591,19 @@ public class Form1 : Form
 						chkTST.Checked = true;
 					}
 				}
-				string text3 = "00000000";
+				string boardError = "00000000";
 				if (Information.UBound(Arr, 1) > 15)
 				{
-					text3 = Strings.Mid(Arr[16], 6, 8);
+					boardError = Strings.Mid(Arr[16], 6, 8);
 				}
 				ListBox2.Items.Clear();
-				if ((text2 == "00000000") & (text3 == "00000000"))
+				if ((liftError == "00000000") & (boardError == "00000000"))
 				{
 					ListBox2.Items.Add("No error");
 					return;
 				}
 				ListBox2.Items.Add("ERROR!");
-				switch (text2)
+				switch (liftError)
 				{
 				case "00000000":
 					break;
@@ -629,21 +629,21 @@ public class Form1 : Form
 					ListBox2.Items.Add("Bucher I-Valve, Error 2");
 					break;
 				default:
-					if (Strings.Mid(text2, 1, 1) == "1")
+					if (Strings.Mid(liftError, 1, 1) == "1")
 					{
-						if (Strings.Mid(text2, 8, 1) == "1")
+						if (Strings.Mid(liftError, 8, 1) == "1")
 						{
 							ListBox2.Items.Add("Electric lift, Brake 1");
 						}
-						if (Strings.Mid(text2, 7, 1) == "1")
+						if (Strings.Mid(liftError, 7, 1) == "1")
 						{
 							ListBox2.Items.Add("Electric lift, Brake 2");
 						}
-						if (Strings.Mid(text2, 6, 1) == "1")
+						if (Strings.Mid(liftError, 6, 1) == "1")
 						{
 							ListBox2.Items.Add("Electric lift, Brake 3");
 						}
-						if (Strings.Mid(text2, 5, 1) == "1")
+						if (Strings.Mid(liftError, 5, 1) == "1")
 						{
 							ListBox2.Items.Add("Electric lift, Brake 4");
 						}
@@ -654,15 +654,15 @@ public class Form1 : Form
 					}
 					break;
 				}
-				if (Strings.Mid(text3, 6, 1) == "1")
+				if (Strings.Mid(boardError, 6, 1) == "1")
 				{
 					ListBox2.Items.Add("Hardware error");
 				}
-				if (Strings.Mid(text3, 7, 1) == "1")
+				if (Strings.Mid(boardError, 7, 1) == "1")
 				{
 					ListBox2.Items.Add("RTCC error");
 				}
-				if (Strings.Mid(text3, 8, 1) == "1")
+				if (Strings.Mid(boardError, 8, 1) == "1")
 				{
 					ListBox2.Items.Add("Voltage battery error");
 				}
@@ -1136,38 +1136,38 @@ public class Form1 : Form
 	{
 		bool RigaErrore = false;
 		global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+		string minutes;
+		string seconds;
 		string text;
-		string str;
-		string text2;
 		if (radTypIdraulic.Checked)
 		{
-			text = Conversion.Hex(numRTEmin.Value.ToString());
-			str = Conversion.Hex(numRTEsec.Value.ToString());
+			minutes = Conversion.Hex(numRTEmin.Value.ToString());
+			seconds = Conversion.Hex(numRTEsec.Value.ToString());
 			checked
 			{
-				switch (Strings.Len(str))
+				switch (Strings.Len(seconds))
 				{
 				case 0:
-					str = "00";
+					seconds = "00";
 					break;
 				case 1:
-					str = "0" + str;
+					seconds = "0" + seconds;
 					break;
 				}
-				if (!((Operators.CompareString(text, "", TextCompare: false) == 0) & (Operators.CompareString(str, "", TextCompare: false) == 0)))
+				if (!((Operators.CompareString(minutes, "", TextCompare: false) == 0) & (Operators.CompareString(seconds, "", TextCompare: false) == 0)))
 				{
-					if (Operators.CompareString(text, "", TextCompare: false) == 0)
+					if (Operators.CompareString(minutes, "", TextCompare: false) == 0)
 					{
-						text = "0";
+						minutes = "0";
 					}
-					if (Operators.CompareString(str, "", TextCompare: false) == 0)
+					if (Operators.CompareString(seconds, "", TextCompare: false) == 0)
 					{
-						str = "00";
+						seconds = "00";
 					}
-					text2 = "|RTE~000" + text + str + "00CCCC*";
-					ListBox3.Items.Add(text2);
+					text = "|RTE~000" + minutes + seconds + "00CCCC*";
+					ListBox3.Items.Add(text);
 					ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
-					Module1.SerialeWrite(selPort, text2, ref RigaErrore);
+					Module1.SerialeWrite(selPort, text, ref RigaErrore);
 				}
 				if (!RigaErrore)
 				{
@@ -1178,28 +1178,28 @@ public class Form1 : Form
 				return;
 			}
 		}
-		text = "0";
-		str = Conversion.Hex(numRTEsec.Value.ToString());
+		minutes = "0";
+		seconds = Conversion.Hex(numRTEsec.Value.ToString());
 		if (decimal.Compare(numRTEsec.Value, new decimal(10L)) < 0)
 		{
-			str = "0" + str;
+			seconds = "0" + seconds;
 		}
 		checked
 		{
-			if (!((Operators.CompareString(text, "", TextCompare: false) == 0) & (Operators.CompareString(str, "", TextCompare: false) == 0)))
+			if (!((Operators.CompareString(minutes, "", TextCompare: false) == 0) & (Operators.CompareString(seconds, "", TextCompare: false) == 0)))
 			{
-				if (Operators.CompareString(text, "", TextCompare: false) == 0)
+				if (Operators.CompareString(minutes, "", TextCompare: false) == 0)
 				{
-					text = "0";
+					minutes = "0";
 				}
-				if (Operators.CompareString(str, "", TextCompare: false) == 0)
+				if (Operators.CompareString(seconds, "", TextCompare: false) == 0)
 				{
-					str = "00";
+					seconds = "00";
 				}
-				text2 = "|RTE~000" + text + str + "00CCCC*";
-				ListBox3.Items.Add(text2);
+				text = "|RTE~000" + minutes + seconds + "00CCCC*";
+				ListBox3.Items.Add(text);
 				ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
-				Module1.SerialeWrite(selPort, text2, ref RigaErrore);
+				Module1.SerialeWrite(selPort, text, ref RigaErrore);
 			}
 			if (!RigaErrore)
 			{
@@ -1222,28 +1222,28 @@ public class Form1 : Form
 		{
 			global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 			string[] array = null;
-			int num = -1;
+			int lastIndex = -1;
 			bool RigaErrore = false;
 			StreamReader streamReader = global::Serial_NCBM01.My.MyProject.Computer.FileSystem.OpenTextFileReader(text);
 			while (!streamReader.EndOfStream)
 			{
-				string text4 = streamReader.ReadLine();
-				if ((Strings.Len(text4) == 18) && (Operators.CompareString(Strings.Mid(text4, 1, 1), "|", TextCompare: false) == 0) & (Operators.CompareString(Strings.Mid(text4, 5, 1), "~", TextCompare: false) == 0) & (Operators.CompareString(Strings.Mid(text4, 18, 1), "*", TextCompare: false) == 0))
+				string line = streamReader.ReadLine();
+				if ((Strings.Len(line) == 18) && (Operators.CompareString(Strings.Mid(line, 1, 1), "|", TextCompare: false) == 0) & (Operators.CompareString(Strings.Mid(line, 5, 1), "~", TextCompare: false) == 0) & (Operators.CompareString(Strings.Mid(line, 18, 1), "*", TextCompare: false) == 0))
 				{
 					checked
 					{
-						num++;
-						array = (string[])Utils.CopyArray(array, new string[num + 1]);
-						array[num] = text4;
+						lastIndex++;
+						array = (string[])Utils.CopyArray(array, new string[lastIndex + 1]);
+						array[lastIndex] = line;
 					}
 				}
 			}
 			streamReader.Close();
-			if (num != -1)
+			if (lastIndex != -1)
 			{
 				checked
 				{
-					for (int i = 0; i <= num; i++)
+					for (int i = 0; i <= lastIndex; i++)
 					{
 						ListBox3.Items.Add(array[i]);
 						ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
@@ -1269,16 +1269,16 @@ public class Form1 : Form
 		checked
 		{
 			string[] array = new string[DimReadArray + 1];
-			string text3;
+			string value;
 			string text;
-			int num;
+			int liftType;
 			for (int k = 0; k <= DimReadArray; k++)
 			{
 				array[k] = "";
 			}
 			if (radTypIdraulic.Checked)
 			{
-				num = 1;
+				liftType = 1;
 				if (radTypOpt2.Checked)
 				{
 					array[2] = "|TYP~00100000CCCC*";
@@ -1290,115 +1290,115 @@ public class Form1 : Form
 			}
 			else if (radTypElectric.Checked)
 			{
-				num = 2;
+				liftType = 2;
 				array[2] = ((!radTypOpt1.Checked) ? ((!radTypOpt2.Checked) ? ((!radTypOpt3.Checked) ? ((!radTypOpt4.Checked) ? ((!radTypOpt5.Checked) ? ((!radTypOpt6.Checked) ? ((!radTypOpt7.Checked) ? ((!radTypOpt8.Checked) ? "|TYP~00000041CCCC*" : "|TYP~00000141CCCC*") : "|TYP~00000131CCCC*") : "|TYP~00000121CCCC*") : "|TYP~00000111CCCC*") : "|TYP~00000041CCCC*") : "|TYP~00000031CCCC*") : "|TYP~00000021CCCC*") : "|TYP~00000011CCCC*");
 			}
 			else if (radTypLimitator.Checked)
 			{
-				num = 3;
+				liftType = 3;
 				array[2] = ((!radTypOpt2.Checked) ? "|TYP~10000000CCCC*" : "|TYP~11000000CCCC*");
 			}
 			else
 			{
-				num = 0;
+				liftType = 0;
 			}
-			if (num == 1 || num == 3)
+			if (liftType == 1 || liftType == 3)
 			{
-				text3 = DateTimePicker3.Value.TimeOfDay.ToString();
-				if (Strings.Len(text3) == 8)
+				value = DateTimePicker3.Value.TimeOfDay.ToString();
+				if (Strings.Len(value) == 8)
 				{
-					array[3] = "|TTE~" + Strings.Mid(text3, 1, 2) + Strings.Mid(text3, 4, 2) + Strings.Mid(text3, 7, 2) + "00CCCC*";
+					array[3] = "|TTE~" + Strings.Mid(value, 1, 2) + Strings.Mid(value, 4, 2) + Strings.Mid(value, 7, 2) + "00CCCC*";
 				}
 			}
-			if (num == 1 || num == 3)
+			if (liftType == 1 || liftType == 3)
 			{
 				array[4] = (radFTEh.Checked ? "|FTE~01000000CCCC*" : "|FTE~10000000CCCC*");
 			}
-			if (num == 1)
+			if (liftType == 1)
 			{
 				array[5] = (radVVS2.Checked ? "|VVS~00000021CCCC*" : "|VVS~00000012CCCC*");
 			}
-			if (num == 1)
+			if (liftType == 1)
 			{
-				text3 = Conversion.Hex((int)Math.Round(Conversion.Val(numRIT.Value)));
-				switch (Strings.Len(text3))
+				value = Conversion.Hex((int)Math.Round(Conversion.Val(numRIT.Value)));
+				switch (Strings.Len(value))
 				{
 				case 1:
-					text3 = "00" + text3;
+					value = "00" + value;
 					break;
 				case 2:
-					text3 = "0" + text3;
+					value = "0" + value;
 					break;
 				case 3:
 					break;
 				}
-				array[6] = "|RIT~00000" + text3 + "CCCC*";
+				array[6] = "|RIT~00000" + value + "CCCC*";
 			}
 			array[7] = (radLED1.Checked ? "|LED~00000000CCCC*" : "|LED~00000001CCCC*");
-			if (num == 1)
+			if (liftType == 1)
 			{
 				text = numRTEmin.Value.ToString();
-				text3 = Conversion.Hex(numRTEsec.Value);
-				switch (Strings.Len(text3))
+				value = Conversion.Hex(numRTEsec.Value);
+				switch (Strings.Len(value))
 				{
 				case 2:
 					break;
 				case 0:
-					text3 = "00";
+					value = "00";
 					break;
 				case 1:
-					text3 = "0" + text3;
+					value = "0" + value;
 					break;
 				}
 			}
 			else
 			{
 				text = "0";
-				text3 = "0" + numRTEsec.Value.ToString();
+				value = "0" + numRTEsec.Value.ToString();
 			}
-			array[8] = "|RTE~000" + text + text3 + "00CCCC*";
-			if (num == 1)
+			array[8] = "|RTE~000" + text + value + "00CCCC*";
+			if (liftType == 1)
 			{
-				text3 = Conversion.Hex((int)Math.Round(Conversion.Val(numRIC.Value)));
-				switch (Strings.Len(text3))
+				value = Conversion.Hex((int)Math.Round(Conversion.Val(numRIC.Value)));
+				switch (Strings.Len(value))
 				{
 				case 1:
-					text3 = "00" + text3;
+					value = "00" + value;
 					break;
 				case 2:
-					text3 = "0" + text3;
+					value = "0" + value;
 					break;
 				case 3:
 					break;
 				}
-				array[9] = "|RIC~00000" + text3 + "CCCC*";
+				array[9] = "|RIC~00000" + value + "CCCC*";
 			}
-			if (num == 1)
+			if (liftType == 1)
 			{
 				text = ((!chkApsV1.Checked) ? "0" : "1");
 				text = ((!chkApsV2.Checked) ? (text + "0") : (text + "1"));
 				if (chkAPStime.Checked)
 				{
 					text += "1";
-					text3 = "000";
+					value = "000";
 				}
 				else
 				{
 					text += "0";
-					text3 = Conversion.Hex((int)Math.Round(Conversion.Val(numAPS.Value)));
-					switch (Strings.Len(text3))
+					value = Conversion.Hex((int)Math.Round(Conversion.Val(numAPS.Value)));
+					switch (Strings.Len(value))
 					{
 					case 3:
 						break;
 					case 1:
-						text3 = "00" + text3;
+						value = "00" + value;
 						break;
 					case 2:
-						text3 = "0" + text3;
+						value = "0" + value;
 						break;
 					}
 				}
-				array[10] = "|APS~" + text + "00" + text3 + "CCCC*";
+				array[10] = "|APS~" + text + "00" + value + "CCCC*";
 			}
 			ListBox1.Items.Clear();
 			for (int i = 0; i <= DimReadArray; i++)
@@ -1456,19 +1456,19 @@ public class Form1 : Form
 	private void BtnTOS_Click(object sender, EventArgs e)
 	{
 		global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-		int num = checked((int)Math.Round(Conversion.Val(numTOS.Value)));
+		int offset = checked((int)Math.Round(Conversion.Val(numTOS.Value)));
 		string text;
-		string str;
-		if (num < 0)
+		string sign;
+		if (offset < 0)
 		{
-			str = "1";
-			num *= -1;
+			sign = "1";
+			offset *= -1;
 		}
 		else
 		{
-			str = "0";
+			sign = "0";
 		}
-		text = Conversion.Hex(num);
+		text = Conversion.Hex(offset);
 		checked
 		{
 			switch (Strings.Len(text))
@@ -1482,7 +1482,7 @@ public class Form1 : Form
 			case 3:
 				break;
 			}
-			text = "|TOS~0000" + str + text + "CCCC*";
+			text = "|TOS~0000" + sign + text + "CCCC*";
 			ListBox3.Items.Add(text);
 			ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
 			bool RigaErrore = false;
@@ -1619,39 +1619,39 @@ public class Form1 : Form
 	{
 		bool RigaErrore = false;
 		global::System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-		string text = (chkApsV1.Checked ? "1" : "0");
-		text = (chkApsV2.Checked ? (text + "1") : (text + "0"));
-		string text4;
+		string flags = (chkApsV1.Checked ? "1" : "0");
+		flags = (chkApsV2.Checked ? (flags + "1") : (flags + "0"));
+		string time;
 		if (chkAPStime.Checked)
 		{
-			text += "1";
-			text4 = "000";
+			flags += "1";
+			time = "000";
 		}
 		else
 		{
-			text += "0";
-			text4 = Conversion.Hex((int)Math.Round(Conversion.Val(numAPS.Value)));
+			flags += "0";
+			time = Conversion.Hex((int)Math.Round(Conversion.Val(numAPS.Value)));
 			checked
 			{
-				switch (Strings.Len(text4))
+				switch (Strings.Len(time))
 				{
 				case 3:
 					break;
 				case 1:
-					text4 = "00" + text4;
+					time = "00" + time;
 					break;
 				case 2:
-					text4 = "0" + text4;
+					time = "0" + time;
 					break;
 				}
 			}
 		}
 		checked
 		{
-			string text3 = "|APS~" + text + "00" + text4 + "CCCC*";
-			ListBox3.Items.Add(text3);
+			string text = "|APS~" + flags + "00" + time + "CCCC*";
+			ListBox3.Items.Add(text);
 			ListBox3.SelectedIndex = ListBox3.Items.Count - 1;
-			Module1.SerialeWrite(selPort, text3, ref RigaErrore);
+			Module1.SerialeWrite(selPort, text, ref RigaErrore);
 			if (!RigaErrore)
 			{
 				Thread.Sleep(DelayLettura);

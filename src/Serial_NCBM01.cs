@@ -80,7 +80,7 @@ namespace Serial_NCBM01
             {
                 bEsito = false;
                 SerialPort serialPort = new SerialPort();
-                int messageNzRead = 0;
+                int messageIndex = 0;
 
                 try
                 {
@@ -97,39 +97,39 @@ namespace Serial_NCBM01
                             serialPort.Write(strToWrite);
 
                             string sEOM = "";
-                            messageNzRead = -1;
+                            messageIndex = -1;
 
                             do
                             {
-                                messageNzRead++;
-                                arrayRead[messageNzRead] = serialPort.ReadLine();
+                                messageIndex++;
+                                arrayRead[messageIndex] = serialPort.ReadLine();
 
-                                if (Strings.Len(arrayRead[messageNzRead]) > 4)
+                                if (Strings.Len(arrayRead[messageIndex]) > 4)
                                 {
-                                    sEOM = Strings.Mid(arrayRead[messageNzRead], 2, 3);
+                                    sEOM = Strings.Mid(arrayRead[messageIndex], 2, 3);
                                 }
                             }
-                            while (!(Operators.CompareString(sEOM, "EOM", false) == 0 | messageNzRead == Microsoft.VisualBasic.Information.UBound(arrayRead, 1)));
+                            while (!(Operators.CompareString(sEOM, "EOM", false) == 0 | messageIndex == Microsoft.VisualBasic.Information.UBound(arrayRead, 1)));
 
                             bEsito = false;
                         }
 
                         serialPort.Close();
 
-                        // ReDim Preserve arrayRead(messageNzRead)
-                        arrayRead = (string[])Utils.CopyArray(arrayRead, new string[messageNzRead + 1]);
+                        // ReDim Preserve arrayRead(messageIndex)
+                        arrayRead = (string[])Utils.CopyArray(arrayRead, new string[messageIndex + 1]);
                     }
                 }
                 catch (ObjectDisposedException)
                 {
-                    arrayRead[messageNzRead] = "Error!!!";
-                    arrayRead[messageNzRead + 1] = "Reading from port " + sPort;
+                    arrayRead[messageIndex] = "Error!!!";
+                    arrayRead[messageIndex + 1] = "Reading from port " + sPort;
                     bEsito = true;
                 }
                 catch (UnauthorizedAccessException)
                 {
-                    arrayRead[messageNzRead] = "Error!!!";
-                    arrayRead[messageNzRead + 1] = "Reading from port " + sPort;
+                    arrayRead[messageIndex] = "Error!!!";
+                    arrayRead[messageIndex + 1] = "Reading from port " + sPort;
                     bEsito = true;
                 }
                 catch (TimeoutException)
@@ -137,8 +137,8 @@ namespace Serial_NCBM01
                     bEsito = false;
                     serialPort.Close();
 
-                    // ReDim Preserve arrayRead(messageNzRead - 1)
-                    arrayRead = (string[])Utils.CopyArray(arrayRead, new string[messageNzRead - 1 + 1]);
+                    // ReDim Preserve arrayRead(messageIndex - 1)
+                    arrayRead = (string[])Utils.CopyArray(arrayRead, new string[messageIndex - 1 + 1]);
                 }
                 finally
                 {
